@@ -95,8 +95,9 @@ namespace mirarix.Tests
         public void OkSavesEveryChoiceAndTheListFollowsIt()
         {
             Service.Reset();
-            // Windows always has the Run key; Mono's registry has it once created.
-            Registry.LocalMachine.CreateSubKey(RunKey).Close();
+            // Windows always has the Run key; Mono's registry has it once created. An existing
+            // entry would be kept as it is.
+            using (RegistryKey run = Registry.LocalMachine.CreateSubKey(RunKey)) run.DeleteValue("lantaRel", false);
             Ui.Run(() =>
             {
                 Ui.Saved();

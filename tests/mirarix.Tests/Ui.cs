@@ -144,7 +144,8 @@ namespace mirarix.Tests
         {
             File.Copy(Path.Combine(Root, "stubs", "WarningService", "warnings.json"), data, true);
             if (process != null) return;
-            process = Process.Start(new ProcessStartInfo("mono", "WarningService.exe \"" + data + "\"") { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("mono",
+                "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WarningService.exe") + "\" \"" + data + "\"") { UseShellExecute = false });
             AppDomain.CurrentDomain.ProcessExit += (s, e) => process.Kill();
             Assert.True(Ui.WaitFor(() => { try { return util.RequestUtility.HttpGet("http://localhost:8379/areaTree").Contains("\"1\""); } catch { return false; } }));
         }
