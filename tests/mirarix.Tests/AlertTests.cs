@@ -5,6 +5,7 @@ using Xunit;
 
 namespace mirarix.Tests
 {
+    [Collection("service")]
     public class AlertTests
     {
         [Fact]

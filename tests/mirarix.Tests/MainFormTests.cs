@@ -3,6 +3,7 @@ using Xunit;
 
 namespace mirarix.Tests
 {
+    [Collection("service")]
     public class MainFormTests
     {
         [Fact]

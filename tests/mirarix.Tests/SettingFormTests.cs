@@ -6,6 +6,7 @@ using Xunit;
 
 namespace mirarix.Tests
 {
+    [Collection("service")]
     public class SettingFormTests
     {
         const string RunKey = @"Software\Microsoft\Windows\CurrentVersion\Run";

@@ -134,6 +134,20 @@ namespace mirarix.Tests
         }
     }
 
+    // Stops the service stand-in once the tests that share it have run, before the test host ends.
+    public sealed class ServiceFixture : IDisposable
+    {
+        public void Dispose()
+        {
+            Service.Stop();
+        }
+    }
+
+    [CollectionDefinition("service")]
+    public class ServiceCollection : ICollectionFixture<ServiceFixture>
+    {
+    }
+
     // The early-warning service stand-in, serving a copy of its data file.
     static class Service
     {
@@ -146,8 +160,15 @@ namespace mirarix.Tests
             if (process != null) return;
             process = Process.Start(new ProcessStartInfo("mono",
                 "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WarningService.exe") + "\" \"" + data + "\"") { UseShellExecute = false });
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => process.Kill();
             Assert.True(Ui.WaitFor(() => { try { return util.RequestUtility.HttpGet("http://localhost:8379/areaTree").Contains("\"1\""); } catch { return false; } }));
+        }
+
+        public static void Stop()
+        {
+            if (process == null) return;
+            process.Kill();
+            process.WaitForExit();
+            process = null;
         }
 
         public static void Add(string areaCode, string content, string createTime)
