@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Security.Principal;
@@ -18,7 +19,7 @@ namespace mirarix
             WindowsPrincipal windows = new WindowsPrincipal(self);
             // Without administrator rights, the program relaunches its own executable with the
             // runas verb, which asks for elevation. This instance then ends without showing a
-            // form.
+            // form, also when the user cancels the elevation prompt.
             if (windows.IsInRole(WindowsBuiltInRole.Administrator))
             {
                 Application.EnableVisualStyles();
@@ -30,7 +31,14 @@ namespace mirarix
                 ProcessStartInfo processInfo = new ProcessStartInfo();
                 processInfo.FileName = Application.ExecutablePath;
                 processInfo.Verb = "runas";
-                Process.Start(processInfo);
+                try
+                {
+                    Process.Start(processInfo);
+                }
+                catch (Win32Exception ex) when (ex.NativeErrorCode == 1223)
+                {
+                    // 1223 (ERROR_CANCELLED): the user declined the elevation prompt.
+                }
                 Application.Exit();
             }
         }

@@ -350,11 +350,12 @@ namespace mirarix
                 }
                 this.readTreeViewChecked(node);
             }
-            // With nothing checked the old areaCodes value is kept, not cleared.
+            // Drops the trailing comma; with nothing checked areaCodes is cleared.
             if (this.treeCheckedNode.Length > 0)
             {
-                Properties.Settings.Default.areaCodes = this.treeCheckedNode.Substring(0, this.treeCheckedNode.Length-1);
+                this.treeCheckedNode = this.treeCheckedNode.Substring(0, this.treeCheckedNode.Length-1);
             }
+            Properties.Settings.Default.areaCodes = this.treeCheckedNode;
             this.treeCheckedNode = "";
             foreach (TreeNode node in this.tvType.Nodes)
             {
@@ -364,11 +365,12 @@ namespace mirarix
                 }
                 this.readTreeViewChecked(node);
             }
-            // Same as for areas: an empty selection leaves the previous disaCodes saved.
+            // Same as for areas: an empty selection clears disaCodes.
             if (this.treeCheckedNode.Length > 0)
             {
-                Properties.Settings.Default.disaCodes = this.treeCheckedNode.Substring(0, this.treeCheckedNode.Length - 1);
+                this.treeCheckedNode = this.treeCheckedNode.Substring(0, this.treeCheckedNode.Length - 1);
             }
+            Properties.Settings.Default.disaCodes = this.treeCheckedNode;
             Properties.Settings.Default.Save();
             this.Close();
         }

@@ -210,9 +210,10 @@ namespace mirarix
                     JObject jsonobj = JObject.Parse(result);
                     if (!jsonobj["resultCode"].ToString().Equals("1"))
                     {
-                        MessageBox.Show("服务器错误！");
-                        // A server error stops polling, and nothing in this form turns it back on.
+                        // A server error stops polling before the message, so no tick comes
+                        // while it is open; nothing in this form turns polling back on.
                         timer.Enabled = false;
+                        MessageBox.Show("服务器错误！");
                         return;
                     }
 
@@ -254,6 +255,10 @@ namespace mirarix
                     string imgPath = jsonobj["img"].ToString();
                     string[] strArray = imgPath.Split('/');
                     pbWarning.Image = imgList.Images[strArray[strArray.Length - 1]];
+                }
+                else
+                {
+                    pbWarning.Image = null;
                 }
 
                 string level = string.Empty;

@@ -130,10 +130,12 @@ namespace mirarix.Tests
                 WithDialog(main, d =>
                 {
                     Ui.Field<CheckBox>(d, "chkOpenWin").Checked = false;
+                    Root(d, "tvType").Nodes[0].Checked = false;
                     Press(d, "btnOk");
                 });
                 Assert.Null(Registry.LocalMachine.OpenSubKey(RunKey).GetValue("lantaRel"));
                 Assert.Equal(false, Ui.Setting("openWin"));
+                Assert.Equal("", Ui.Setting("disaCodes"));
                 Assert.Equal(new[] { "请选择预警地区。" }, Ui.Messages);
             });
         }
